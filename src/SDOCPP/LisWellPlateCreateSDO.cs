@@ -1,0 +1,18 @@
+namespace LIS.SDO
+{
+    /// <summary>
+    /// Listeten du lieu tao Well plate
+    /// </summary>
+    public class LisWellPlateCreateSDO
+    {
+        /// <summary>
+        /// Id cua WellPlateType
+        /// </summary>
+        public long WellPlateTypeId { get; set; }
+
+        /// <summary>
+        /// Ghi chu
+        /// </summary>
+        public string Note { get; set; }
+    }
+}
