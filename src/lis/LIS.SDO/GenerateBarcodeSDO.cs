@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listdo lưu trữ thông tin barcode sinh từ service
+    /// SDO lưu trữ thông tin barcode sinh từ service
     /// </summary>
     public class GenerateBarcodeSDO
     {

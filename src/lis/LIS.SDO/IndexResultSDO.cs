@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listdo chứ thông tin chỉ số xét nghiệm
+    /// SDO chứ thông tin chỉ số xét nghiệm
     /// </summary>
     public class IndexResultSDO
     {

@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listdo chứ thông tin phê duyệt mẫu
+    /// SDO chứ thông tin phê duyệt mẫu
     /// </summary>
     public class LisSampleApproveSDO
     {

@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listeten du lieu cap nhat thong tin
+    /// SDO du lieu cap nhat thong tin
     /// </summary>
     public class LisSampleSyncEmrSDO
     {

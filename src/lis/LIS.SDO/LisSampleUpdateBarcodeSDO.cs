@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listten du lieu cap nhat thong tin barcode cua sample
+    /// SDO du lieu cap nhat thong tin barcode cua sample
     /// </summary>
     public class LisSampleUpdateBarcodeSDO
     {

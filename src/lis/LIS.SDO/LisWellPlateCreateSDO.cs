@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listeten du lieu tao Well plate
+    /// SDO du lieu tao Well plate
     /// </summary>
     public class LisWellPlateCreateSDO
     {

@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listeten du lieu cap nhat thong tin Well plate detail
+    /// SDO du lieu cap nhat thong tin Well plate detail
     /// </summary>
     public class LisWellPlateDetailSetSDO
     {

@@ -1,7 +1,7 @@
 namespace LIS.SDO
 {
     /// <summary>
-    /// Listeten du lieu cap nhat thong tin Well plate
+    /// SDO du lieu cap nhat thong tin Well plate
     /// </summary>
     public class LisWellPlateUpdateSDO
     {
